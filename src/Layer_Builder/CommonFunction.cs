@@ -1,0 +1,115 @@
+using System;
+using System.Text;
+using System.Security.Cryptography;
+using System.IO;
+using System.Data;
+using System.Data.OracleClient;
+using DAL;
+
+namespace Layer_Builder
+{
+    public class CommonFunction
+    {
+        //Set encryption key
+        private static readonly string strEncryptKey = "ENCRYPTION_KEY_PLACEHOLDER";
+
+        /// <summary>
+        /// Class to create/ initialize database connection
+        /// </summary>
+        private static clsOracleConnection objConn = new clsOracleConnection();
+
+        /// <summary>
+        /// Function to retrieve all procedures matching a pattern
+        /// </summary>
+        /// <param name="strLike">Search pattern for procedure names</param>
+        /// <returns>Datatable containing all procedures matching pattern</returns>
+        public static DataTable getProc(string strLike)
+        {
+            objConn.strConn = CommonModule.strConn;
+
+            try
+            {
+                DataSet objDS = new DataSet();
+                //Query to get procedure names
+                string strQry = "select * from user_objects where object_type = 'PROCEDURE' and upper(object_name) like '%" + strLike.ToUpper().Trim().Replace("'", "''") + "%'";
+                //Get data into datatable
+                objDS = OracleDataAccess.ExecuteDataset(objConn.GetConnection(), CommandType.Text, strQry);
+                return objDS.Tables[0];
+
+            }
+            catch (Exception ex)
+            {
+                throw ex;
+            }
+            finally
+            {
+                objConn.CloseConnection();
+            }
+        }
+
+        public static string EncryptString(string input)
+        {
+            return EncryptString(input, strEncryptKey);
+        }
+        private static string EncryptString(string input, string key)
+        {
+            byte[] inputArray = null;
+            try
+            {
+                string myKey = key;
+                string myString = input;
+                TripleDESCryptoServiceProvider tripleDES = new TripleDESCryptoServiceProvider();
+                tripleDES.IV = new byte[8];
+                PasswordDeriveBytes pdb = new PasswordDeriveBytes(myKey, new byte[0]);
+                tripleDES.Key = pdb.CryptDeriveKey("RC2", "MD5", 128, new byte[8]);
+                MemoryStream ms = new MemoryStream(myString.Length * 2);
+                CryptoStream encStream = new CryptoStream(ms, tripleDES.CreateEncryptor(), CryptoStreamMode.Write);
+                byte[] toEncrypt = new UTF8Encoding().GetBytes(myString);
+                encStream.Write(toEncrypt, 0, toEncrypt.Length);
+                encStream.FlushFinalBlock();
+                inputArray = new byte[ms.Length];
+                ms.Position = 0;
+                ms.Read(inputArray, 0, (int)ms.Length);
+                encStream.Close();
+            }
+            catch
+            {
+                throw new Exception("Error encrypting string.");
+            }
+            return Convert.ToBase64String(inputArray);
+        }
+
+        public static string DecryptString(string input)
+        {
+            return DecryptString(input, strEncryptKey);
+        }
+        private static string DecryptString(string input, string key)
+        {
+
+            byte[] inputArray = null;
+            try
+            {
+                string myKey = key;
+                string myString = input;
+                byte[] toEncryptArray = Convert.FromBase64String(myString);
+                MemoryStream ms = new MemoryStream(myString.Length);
+                TripleDESCryptoServiceProvider tripleDES = new TripleDESCryptoServiceProvider();
+                tripleDES.IV = new byte[8];
+                PasswordDeriveBytes pdb = new PasswordDeriveBytes(myKey, new byte[0]);
+                tripleDES.Key = pdb.CryptDeriveKey("RC2", "MD5", 128, new byte[8]);
+                CryptoStream decStream = new CryptoStream(ms, tripleDES.CreateDecryptor(), CryptoStreamMode.Write);
+                decStream.Write(toEncryptArray, 0, toEncryptArray.Length);
+                decStream.FlushFinalBlock();
+                inputArray = new byte[ms.Length];
+                ms.Position = 0;
+                ms.Read(inputArray, 0, (int)ms.Length);
+                decStream.Close();
+            }
+            catch (Exception)
+            {
+                throw new Exception("Error decrypting string.");
+            }
+            return UTF8Encoding.UTF8.GetString(inputArray);
+        }
+    }
+}
