@@ -60,8 +60,7 @@ namespace Layer_Builder
                 string myString = input;
                 TripleDESCryptoServiceProvider tripleDES = new TripleDESCryptoServiceProvider();
                 tripleDES.IV = new byte[8];
-                PasswordDeriveBytes pdb = new PasswordDeriveBytes(myKey, new byte[0]);
-                tripleDES.Key = pdb.CryptDeriveKey("RC2", "MD5", 128, new byte[8]);
+                tripleDES.Key = MD5.Create().ComputeHash(new UTF8Encoding().GetBytes(myKey));
                 MemoryStream ms = new MemoryStream(myString.Length * 2);
                 CryptoStream encStream = new CryptoStream(ms, tripleDES.CreateEncryptor(), CryptoStreamMode.Write);
                 byte[] toEncrypt = new UTF8Encoding().GetBytes(myString);
@@ -95,8 +94,7 @@ namespace Layer_Builder
                 MemoryStream ms = new MemoryStream(myString.Length);
                 TripleDESCryptoServiceProvider tripleDES = new TripleDESCryptoServiceProvider();
                 tripleDES.IV = new byte[8];
-                PasswordDeriveBytes pdb = new PasswordDeriveBytes(myKey, new byte[0]);
-                tripleDES.Key = pdb.CryptDeriveKey("RC2", "MD5", 128, new byte[8]);
+                tripleDES.Key = MD5.Create().ComputeHash(new UTF8Encoding().GetBytes(myKey));
                 CryptoStream decStream = new CryptoStream(ms, tripleDES.CreateDecryptor(), CryptoStreamMode.Write);
                 decStream.Write(toEncryptArray, 0, toEncryptArray.Length);
                 decStream.FlushFinalBlock();

@@ -48,12 +48,7 @@ namespace Layer_Builder
         /// <returns>Data from XML file loaded</returns>
         public static DataTable loadSetting(string strFor)
         {
-            string strXMLFile = "";
-            //Check "ENTITY" or otherwise "DAL" and load respective file
-            if (strFor == "ENTITY")
-                strXMLFile = Application.StartupPath + "/XML/ETT_Setting.xml";
-            else
-                strXMLFile = Application.StartupPath + "/XML/DAL_Setting.xml";
+            string strXMLFile = settingFile(strFor);
             try
             {
                 DataTable dt_XML = new DataTable();
@@ -66,6 +61,31 @@ namespace Layer_Builder
             {
                 throw ex;
             }
+        }
+
+        /// <summary>
+        /// Save setting for ETT / DAL back to the XML file that loadSetting reads
+        /// </summary>
+        /// <param name="strFor">Pattern to be saved to XML file</param>
+        /// <param name="dt_XML">Setting data to save</param>
+        public static void saveSetting(string strFor, DataTable dt_XML)
+        {
+            //Write the schema inline so that loadSetting can read the file back
+            dt_XML.WriteXml(settingFile(strFor), XmlWriteMode.WriteSchema);
+        }
+
+        /// <summary>
+        /// Setting file of the pattern in the application path
+        /// </summary>
+        private static string settingFile(string strFor)
+        {
+            string strXMLFile = "";
+            //Check "ENTITY" or otherwise "DAL" and load respective file
+            if (strFor == "ENTITY")
+                strXMLFile = Application.StartupPath + "/XML/ETT_Setting.xml";
+            else
+                strXMLFile = Application.StartupPath + "/XML/DAL_Setting.xml";
+            return strXMLFile;
         }
     }
 }
