@@ -37,8 +37,6 @@ namespace Layer_Builder
                 gvDAL.EndEdit();
                 DataTable dt_ETT = (DataTable)gvETT.DataSource;
                 DataTable dt_DAL = (DataTable)gvDAL.DataSource;
-                dt_ETT.AcceptChanges();
-                dt_DAL.AcceptChanges();
                 CommonModule.saveSetting("ENTITY", dt_ETT);
                 CommonModule.saveSetting("DAL", dt_DAL);
                 this.DialogResult = DialogResult.OK;

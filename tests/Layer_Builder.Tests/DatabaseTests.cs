@@ -10,20 +10,30 @@ namespace Layer_Builder.Tests
     /// <summary>
     /// Procedures of the user portal, and one of another owner, in the stand-in database.
     /// </summary>
-    public class TestProcedures
+    public class TestProcedures : IDisposable
     {
         public TestProcedures()
         {
-            using (NpgsqlConnection conn = new NpgsqlConnection("Host=localhost;Database=layer_builder;Username=portal;Password=portal"))
-            {
-                conn.Open();
-                new NpgsqlCommand(@"
+            Execute(@"
 create or replace procedure portal.lbt_save_agent(p_agent_id varchar, p_amount numeric, p_count inout numeric,
     p_name out varchar, p_rows out refcursor, p_flag varchar default 'Y')
 language plpgsql as $$ begin null; end $$;
 create or replace procedure portal.lbt_list_agents() language plpgsql as $$ begin null; end $$;
 create schema if not exists lbt_other;
-create or replace procedure lbt_other.lbt_foreign_agent() language plpgsql as $$ begin null; end $$;", conn).ExecuteNonQuery();
+create or replace procedure lbt_other.lbt_foreign_agent() language plpgsql as $$ begin null; end $$;");
+        }
+
+        public void Dispose()
+        {
+            Execute("drop procedure portal.lbt_save_agent; drop procedure portal.lbt_list_agents; drop schema lbt_other cascade;");
+        }
+
+        private static void Execute(string sql)
+        {
+            using (NpgsqlConnection conn = new NpgsqlConnection("Host=localhost;Database=layer_builder;Username=portal;Password=portal"))
+            {
+                conn.Open();
+                new NpgsqlCommand(sql, conn).ExecuteNonQuery();
             }
         }
     }
