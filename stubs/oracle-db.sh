@@ -1,15 +1,15 @@
 #!/usr/bin/env bash
 # Stand-in for the Oracle server: starts this machine's PostgreSQL, creates (if absent) the login
-# role portal (password portal), its schema and the database layer_builder, and applies the data
-# dictionary views of oracle-dictionary.sql, and a sample procedure for the program to list (the one
-# that src/DAL/AgentInfoDLL.cs builds parameters for). Run as root. The program then connects with
+# role portal (password portal), its schema and the database layer_builder, applies the data
+# dictionary views of oracle-dictionary.sql and adds a sample procedure for the program to list (the
+# one that src/DAL/AgentInfoDLL.cs builds parameters for). Run as root. The program then connects with
 #   Data Source=layer_builder;User ID=portal;pwd=portal;Unicode=True
 set -euo pipefail
 here=$(cd "$(dirname "$0")" && pwd)
 as_postgres() { su postgres -c "PGOPTIONS='-c client_min_messages=warning' psql -v ON_ERROR_STOP=1 -q $*"; }
 
 service postgresql start >/dev/null
-until su postgres -c "pg_isready -q"; do sleep 1; done
+for try in $(seq 30); do su postgres -c "pg_isready -q" && break; sleep 1; done
 
 as_postgres <<'SQL'
 do $$ begin
