@@ -4,6 +4,8 @@
 # dictionary views of oracle-dictionary.sql and adds a sample procedure for the program to list (the
 # one that src/DAL/AgentInfoDLL.cs builds parameters for). Run as root. The program then connects with
 #   Data Source=layer_builder;User ID=portal;pwd=portal;Unicode=True
+# A login role named after the operating system user (the one who ran sudo, else root) lets the same
+# user connect with Integrated Security=yes.
 set -euo pipefail
 here=$(cd "$(dirname "$0")" && pwd)
 as_postgres() { su postgres -c "PGOPTIONS='-c client_min_messages=warning' psql -v ON_ERROR_STOP=1 -q $*"; }
@@ -18,6 +20,8 @@ do $$ begin
   end if;
 end $$;
 SQL
+echo "select format('create role %I login', :'os_user') where not exists (select from pg_roles where rolname = :'os_user') \gexec" \
+  | as_postgres -v os_user="${SUDO_USER:-$(id -un)}"
 if [ -z "$(su postgres -c "psql -tAc \"select 1 from pg_database where datname = 'layer_builder'\"")" ]; then
   su postgres -c "createdb -O portal layer_builder"
 fi

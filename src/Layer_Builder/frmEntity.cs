@@ -198,9 +198,11 @@ namespace Layer_Builder
 
                 SaveFileDialog sfd = new SaveFileDialog();
                 sfd.Filter = "Entity Class File(*.cs,*.cs)|*.cs";
-                // The default file name comes from strFullClassName. It is empty until makeDAL has
-                // run on this form instance.
-                sfd.FileName = strFullClassName + ".cs";
+                // The default file name is the entity class name, built from the ENTITY settings
+                // as frmMain.makeEntity builds it.
+                DataTable dt = CommonModule.loadSetting("ENTITY");
+                sfd.FileName = (dt.Rows[0]["ETT_ClassPrefix"].ToString() + dt.Rows[0]["ETT_ClassName"].ToString() +
+                    dt.Rows[0]["ETT_ClassSuffix"].ToString()).Trim() + ".cs";
                 sfd.ValidateNames = true;
                 sfd.Title = "Save Entity Class File";
 

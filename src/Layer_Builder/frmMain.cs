@@ -99,8 +99,14 @@ namespace Layer_Builder
         public void bindGvProc()
         {
            obj_OracleConnection.Open();
-            dtProc = obj_OracleConnection.GetSchema("Procedures", new string[] { strOwner.Trim() });
-            obj_OracleConnection.Close();
+            try
+            {
+                dtProc = obj_OracleConnection.GetSchema("Procedures", new string[] { strOwner.Trim() });
+            }
+            finally
+            {
+                obj_OracleConnection.Close();
+            }
             lblProcCount.Text = dtProc.Rows.Count.ToString();
             gvProc.AutoGenerateColumns = false;
             gvProc.DataSource = dtProc;
@@ -175,6 +181,7 @@ namespace Layer_Builder
             if ((rk != null))
             {
                 string str = rk.GetValue("Conn").ToString();
+                rk.Close();
                 Conn = CommonFunction.DecryptString(str);
             }
             return Conn;
@@ -210,7 +217,7 @@ namespace Layer_Builder
         /// <summary>
         /// Gets the schema owner from the connection string, upper-cased so it can be passed as the
         /// owner restriction to GetSchema. "USER ID" is checked before "UID", and the first segment
-        /// matching either one wins.
+        /// matching either one wins. With neither, the owner is "", which GetSchema takes as any owner.
         /// </summary>
         private string OwnerName(string strConString)
         {
@@ -233,9 +240,9 @@ namespace Layer_Builder
                     break;
                 }
                 // A segment that matches neither key resets the result. If no segment matches, the
-                // method returns null, and so does an empty string, which splits into one empty
+                // method returns "", and so does an empty string, which splits into one empty
                 // segment.
-                tempStr = null;
+                tempStr = "";
             }
             return tempStr;
         }
@@ -245,16 +252,33 @@ namespace Layer_Builder
         private void btnGetParam_Click(object sender, EventArgs e)
         {
             SetProgressBar(true);
+            if (CommonModule.strConnectionSuccess != "YES")
+            {
+                MessageBox.Show("Please set Connection string.", "Layer Builder",
+                     MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+            }
             // "SELECT" is the placeholder item defined in the designer. It is compared
             // case-insensitively and never queried.
-            if (cbProcName.Text != "" && cbProcName.Text.ToUpper().Trim() != "SELECT")
+            else if (cbProcName.Text != "" && cbProcName.Text.ToUpper().Trim() != "SELECT")
             {
-                 obj_OracleConnection.Open();
-                // Restrictions are owner then procedure name. The owner comes from the connection
-                // string, not from the selected row.
-                dtParam = obj_OracleConnection.GetSchema("ProcedureParameters", new String[]{ strOwner.Trim(), 
-                cbProcName.Text.Trim() });
-                obj_OracleConnection.Close();
+                try
+                {
+                     obj_OracleConnection.Open();
+                    // Restrictions are owner then procedure name. The owner comes from the connection
+                    // string, not from the selected row.
+                    dtParam = obj_OracleConnection.GetSchema("ProcedureParameters", new String[]{ strOwner.Trim(), 
+                    cbProcName.Text.Trim() });
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message, "Layer Builder", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    SetProgressBar(false);
+                    return;
+                }
+                finally
+                {
+                    obj_OracleConnection.Close();
+                }
                 gvParam.AutoGenerateColumns = false;
                 lblTotalParam.Text = "Total Parameters: " + dtParam.Rows.Count.ToString();
                 gvParam.DataSource = dtParam;

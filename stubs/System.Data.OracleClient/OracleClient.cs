@@ -20,7 +20,9 @@ namespace System.Data.OracleClient
         internal readonly NpgsqlConnection Connection;
 
         /// <summary>
-        /// Reads the Oracle keywords Data Source, User ID or UID, Password or PWD; others are ignored.
+        /// Reads the Oracle keywords Data Source, User ID or UID, Password or PWD, and Integrated
+        /// Security: with yes, true or sspi the operating system user logs in through the local socket,
+        /// with no password. Others are ignored.
         /// </summary>
         public OracleConnection(string connectionString)
         {
@@ -31,6 +33,8 @@ namespace System.Data.OracleClient
             postgres.Database = Keyword(oracle, "Data Source");
             postgres.Username = Keyword(oracle, "User ID") ?? Keyword(oracle, "UID");
             postgres.Password = Keyword(oracle, "Password") ?? Keyword(oracle, "PWD");
+            if (Array.IndexOf(new[] { "yes", "true", "sspi" }, (Keyword(oracle, "Integrated Security") ?? "").ToLowerInvariant()) >= 0)
+                postgres.Host = "/var/run/postgresql";
             Connection = new NpgsqlConnection(postgres.ConnectionString);
         }
 
@@ -52,17 +56,17 @@ namespace System.Data.OracleClient
 
         /// <summary>
         /// "Procedures" (restriction: owner) and "ProcedureParameters" (owner, procedure name),
-        /// read from the data dictionary views.
+        /// read from the data dictionary views. An empty restriction, NULL to Oracle, matches all.
         /// </summary>
         public DataTable GetSchema(string collectionName, string[] restrictionValues)
         {
             string strQry;
             if (collectionName == "Procedures")
                 strQry = "select owner, object_name, created, last_ddl_time, status from all_objects"
-                    + " where object_type = 'PROCEDURE' and owner = @p0 order by object_name";
+                    + " where object_type = 'PROCEDURE' and (owner = @p0 or @p0 = '') order by object_name";
             else if (collectionName == "ProcedureParameters")
                 strQry = "select owner, object_name, argument_name, sequence, data_type, in_out, default_value, default_length"
-                    + " from all_arguments where owner = @p0 and object_name = @p1 order by sequence";
+                    + " from all_arguments where (owner = @p0 or @p0 = '') and object_name = @p1 order by sequence";
             else
                 throw new ArgumentException("Unknown schema collection: " + collectionName);
 

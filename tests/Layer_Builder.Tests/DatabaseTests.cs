@@ -61,7 +61,7 @@ create or replace procedure lbt_other.lbt_foreign_agent() language plpgsql as $$
         }
 
         [Fact]
-        public void Procedures_list_only_the_owners_procedures()
+        public void Procedures_list_only_the_owners_procedures_or_all_when_no_user_is_named()
         {
             using (frmMain main = new frmMain())
             {
@@ -74,6 +74,13 @@ create or replace procedure lbt_other.lbt_foreign_agent() language plpgsql as $$
                 Assert.DoesNotContain("LBT_FOREIGN_AGENT", names);
                 Assert.All(Column(main.dtProc, "OWNER"), owner => Assert.Equal("PORTAL", owner));
                 Assert.Equal(names.Length.ToString(), Forms.Find<Label>(main, "lblProcCount").Text);
+
+                // The operating system user logs in: the string has no User ID to take the owner from.
+                Assert.Equal("true", Forms.Call(main, "TestConnection", "Data Source=layer_builder;Integrated Security=yes"));
+                main.bindGvProc();
+                names = Column(main.dtProc, "OBJECT_NAME");
+                Assert.Contains("LBT_SAVE_AGENT", names);
+                Assert.Contains("LBT_FOREIGN_AGENT", names);
             }
         }
 
@@ -119,7 +126,7 @@ create or replace procedure lbt_other.lbt_foreign_agent() language plpgsql as $$
             {
                 Assert.Equal("PORTAL", Forms.Call(main, "OwnerName", "Data Source=db;User ID=portal;pwd=p"));
                 Assert.Equal("SCOTT", Forms.Call(main, "OwnerName", "Data Source=db;uid=scott;pwd=p"));
-                Assert.Null(Forms.Call(main, "OwnerName", "Data Source=db;pwd=p"));
+                Assert.Equal("", Forms.Call(main, "OwnerName", "Data Source=db;pwd=p"));
             }
         }
     }
