@@ -29,11 +29,10 @@ namespace Layer_Builder
 
             try
             {
-                DataSet objDS = new DataSet();
                 //Query to get procedure names
                 string strQry = "select * from user_objects where object_type = 'PROCEDURE' and upper(object_name) like '%" + strLike.ToUpper().Trim().Replace("'", "''") + "%'";
                 //Get data into datatable
-                objDS = OracleDataAccess.ExecuteDataset(objConn.GetConnection(), CommandType.Text, strQry);
+                DataSet objDS = OracleDataAccess.ExecuteDataset(objConn.GetConnection(), CommandType.Text, strQry);
                 return objDS.Tables[0];
 
             }
@@ -56,14 +55,12 @@ namespace Layer_Builder
             byte[] inputArray = null;
             try
             {
-                string myKey = key;
-                string myString = input;
                 TripleDESCryptoServiceProvider tripleDES = new TripleDESCryptoServiceProvider();
                 tripleDES.IV = new byte[8];
-                tripleDES.Key = MD5.Create().ComputeHash(new UTF8Encoding().GetBytes(myKey));
-                MemoryStream ms = new MemoryStream(myString.Length * 2);
+                tripleDES.Key = MD5.Create().ComputeHash(new UTF8Encoding().GetBytes(key));
+                MemoryStream ms = new MemoryStream(input.Length * 2);
                 CryptoStream encStream = new CryptoStream(ms, tripleDES.CreateEncryptor(), CryptoStreamMode.Write);
-                byte[] toEncrypt = new UTF8Encoding().GetBytes(myString);
+                byte[] toEncrypt = new UTF8Encoding().GetBytes(input);
                 encStream.Write(toEncrypt, 0, toEncrypt.Length);
                 encStream.FlushFinalBlock();
                 inputArray = new byte[ms.Length];
@@ -88,15 +85,13 @@ namespace Layer_Builder
             byte[] inputArray = null;
             try
             {
-                string myKey = key;
-                string myString = input;
-                byte[] toEncryptArray = Convert.FromBase64String(myString);
-                MemoryStream ms = new MemoryStream(myString.Length);
+                byte[] toDecryptArray = Convert.FromBase64String(input);
+                MemoryStream ms = new MemoryStream(input.Length);
                 TripleDESCryptoServiceProvider tripleDES = new TripleDESCryptoServiceProvider();
                 tripleDES.IV = new byte[8];
-                tripleDES.Key = MD5.Create().ComputeHash(new UTF8Encoding().GetBytes(myKey));
+                tripleDES.Key = MD5.Create().ComputeHash(new UTF8Encoding().GetBytes(key));
                 CryptoStream decStream = new CryptoStream(ms, tripleDES.CreateDecryptor(), CryptoStreamMode.Write);
-                decStream.Write(toEncryptArray, 0, toEncryptArray.Length);
+                decStream.Write(toDecryptArray, 0, toDecryptArray.Length);
                 decStream.FlushFinalBlock();
                 inputArray = new byte[ms.Length];
                 ms.Position = 0;

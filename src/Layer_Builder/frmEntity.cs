@@ -28,8 +28,7 @@ namespace Layer_Builder
 
         private void btnMakeDAL_Click(object sender, EventArgs e)
         {
-            StringBuilder sb = new StringBuilder();
-            sb = this.makeDAL(CommonModule.obj_frmMain.gvParam);
+            StringBuilder sb = this.makeDAL(CommonModule.obj_frmMain.gvParam);
             frmDAL frm_dal = new frmDAL();
             frm_dal.rtbText.Text = sb.ToString();
             frm_dal.Show();

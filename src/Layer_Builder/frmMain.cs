@@ -68,8 +68,7 @@ namespace Layer_Builder
         private void button3_Click(object sender, EventArgs e)
         {
             obj_OracleConnection.Open();
-            DataTable dt = default(DataTable);
-            dt = obj_OracleConnection.GetSchema("ProcedureParameters", new string[] { "", "SP_GET_AGENT_CODE" });
+            DataTable dt = obj_OracleConnection.GetSchema("ProcedureParameters", new string[] { "", "SP_GET_AGENT_CODE" });
             obj_OracleConnection.Close();
         }
 
@@ -162,8 +161,7 @@ namespace Layer_Builder
             RegistryKey rk = Registry.CurrentUser;
             RegistryKey subKey = rk.OpenSubKey("Software", true);
             RegistryKey ParentFolder = subKey.CreateSubKey("LB");
-            string EncString = null;
-            EncString = CommonFunction.EncryptString(txtConnString.Text.Trim());
+            string EncString = CommonFunction.EncryptString(txtConnString.Text.Trim());
             ParentFolder.SetValue("Conn", EncString);
             ParentFolder.Close();
             subKey.Close();
@@ -176,8 +174,7 @@ namespace Layer_Builder
         protected string GetConn()
         {
             string Conn = "";
-            RegistryKey rk = default(RegistryKey);
-            rk = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(@"Software\LB");
+            RegistryKey rk = Registry.CurrentUser.OpenSubKey(@"Software\LB");
             if ((rk != null))
             {
                 string str = rk.GetValue("Conn").ToString();
@@ -209,7 +206,7 @@ namespace Layer_Builder
             catch (Exception Exp)
             {
                 CommonModule.strConnectionSuccess = "NO";
-                ConnSucceed = Exp.Message.ToString();
+                ConnSucceed = Exp.Message;
             }
             return ConnSucceed;
         }
