@@ -35,17 +35,17 @@ namespace Layer_Builder
         }
 
         /// <summary>
-        /// Builds the DAL class source from the rows of dtParamSource that are ticked in column 0.
+        /// Builds the DAL class source from the rows of gvParamSource that are ticked in column 0.
         /// Constants are written straight into sb, while the getParamCollection method body is
         /// built separately in sb1 and appended after the constructor, so every constant appears
         /// before the method.
         /// </summary>
-        public StringBuilder makeDAL(DataGridView dtParamSource)
+        public StringBuilder makeDAL(DataGridView gvParamSource)
         {
             StringBuilder sb = new StringBuilder();
 
-            // All settings fields are reset before each build. Line 49 assumes the "DAL" settings
-            // table has at least one row, and throws if it does not.
+            // All settings fields are reset before each build. The reads below assume the "DAL"
+            // settings table has at least one row, and throw if it does not.
             strImports = strNamespace = strFullClassName = strPrefixString = strETTNamespace = strETTClassName = "";
 
             DataTable dt_s = CommonModule.loadSetting("DAL");
@@ -84,21 +84,21 @@ namespace Layer_Builder
             // i counts only ticked rows and j walks every grid row, so paramArray indices stay
             // contiguous. For example, if rows 0 and 2 are ticked, they become paramArray[0] and
             // paramArray[1].
-            for (int i = 0, j = 0; j < dtParamSource.Rows.Count; j++)
+            for (int i = 0, j = 0; j < gvParamSource.Rows.Count; j++)
             {
                 // Check-box cells that were never touched hold null. Those rows are skipped
                 // instead of being cast to bool.
-                if (dtParamSource[0, j].Value != null)
+                if (gvParamSource[0, j].Value != null)
                 {
-                    if ((bool)dtParamSource[0, j].Value)
+                    if ((bool)gvParamSource[0, j].Value)
                     {
                         // Data type and direction are trimmed and upper-cased so grid values match
                         // the case labels regardless of case. Any other data type, or a direction
                         // other than IN, IN/OUT or OUT, emits only the constant. i is still
                         // advanced, which leaves that array slot null.
-                        string dataType = dtParamSource["clsDataType", j].Value.ToString().Trim().ToUpper();
-                        string paramName = dtParamSource["clsParamName", j].Value.ToString().Trim();
-                        string type = dtParamSource["clsType", j].Value.ToString().Trim().ToUpper();
+                        string dataType = gvParamSource["clsDataType", j].Value.ToString().Trim().ToUpper();
+                        string paramName = gvParamSource["clsParamName", j].Value.ToString().Trim();
+                        string type = gvParamSource["clsType", j].Value.ToString().Trim().ToUpper();
 
                         // The constant name is the trimmed prefix plus the parameter name. Its
                         // value is the bare parameter name, so with prefix "P_" and name "ID" this
